@@ -31,13 +31,13 @@ namespace WindowsApplication1
         // Val reads a blank or non-numeric operand as 0.
         private void start()
 		{
-			double a = Conversion.Val((string)vari["a"]);
-			double b = Conversion.Val((string)vari["b"]);
-			if ((string)vari["mode"] == "add")
+			double a = Conversion.Val(getVari("a"));
+			double b = Conversion.Val(getVari("b"));
+			if (getVari("mode") == "add")
 			{
 				setVari("c", StringType.FromDouble(a + b));
 			}
-			else if ((string)vari["mode"] == "sub")
+			else if (getVari("mode") == "sub")
 			{
 				setVari("c", StringType.FromDouble(a - b));
 			}
