@@ -20,12 +20,12 @@ namespace WindowsApplication1
                 // just detaches it.
                 if (_Button2 != null)
                 {
-                    ((System.Windows.Forms.Control)_Button2).Click -= new System.EventHandler(Button2_Click);
+                    _Button2.Click -= new System.EventHandler(Button2_Click);
                 }
                 _Button2 = value;
                 if (_Button2 != null)
                 {
-                    ((System.Windows.Forms.Control)_Button2).Click += new System.EventHandler(Button2_Click);
+                    _Button2.Click += new System.EventHandler(Button2_Click);
                 }
             }
             get
@@ -71,12 +71,12 @@ namespace WindowsApplication1
                 // Button1_Click; assigning null just detaches it.
                 if (_Button1 != null)
                 {
-                    ((System.Windows.Forms.Control)_Button1).Click -= new System.EventHandler(Button1_Click);
+                    _Button1.Click -= new System.EventHandler(Button1_Click);
                 }
                 _Button1 = value;
                 if (_Button1 != null)
                 {
-                    ((System.Windows.Forms.Control)_Button1).Click += new System.EventHandler(Button1_Click);
+                    _Button1.Click += new System.EventHandler(Button1_Click);
                 }
             }
             get
