@@ -112,7 +112,7 @@ namespace WindowsApplication1
             {
                 // components stays null when the designer created no non-control components, so it
                 // is checked before disposing.
-                if (!(components == null))
+                if (components != null)
                 {
                     components.Dispose();
                 }
