@@ -1,5 +1,3 @@
-using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -182,8 +180,8 @@ namespace WindowsApplication1
 		/// </summary>
 		private void Form1_Load(object sender, System.EventArgs e)
 		{
-			TextBox1.Text = StringType.FromInteger(6);
-			TextBox2.Text = StringType.FromInteger(2);
+			TextBox1.Text = "6";
+			TextBox2.Text = "2";
 			Button1.Text = "add";
 			Button2.Text = "sub";
         }
